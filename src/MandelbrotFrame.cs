@@ -158,7 +158,7 @@ namespace mandelbrot
 		}
 
 		//  Get the centre of the highest interest zone
-		public void ZoomPoint(ref double centreReal, ref double centreImag)
+		public void ZoomPoint(out double centreReal, out double centreImag)
 		{
 			int count = 0;
 			Random rnd = new Random();

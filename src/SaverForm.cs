@@ -48,12 +48,16 @@ namespace mandelbrot
         #region Events
         /// <summary>
         /// Closing any one form stops its rendering and then ends the application, which closes the
-        /// forms on the other monitors too.
+        /// forms on the other monitors too. A close raised by that Application.Exit only stops
+        /// rendering, since exiting again would raise FormClosing again without end.
         /// </summary>
         private void SaverForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             Stop();
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            {
+                Application.Exit();
+            }
         }
         #endregion
         private void paneFractal_MouseMove(object sender, MouseEventArgs e)
