@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -38,6 +39,8 @@ namespace mandelbrot.Tests
                     tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
                 Assert.Equal("Mandelbrot Screensaver", OnTab<Label>(tabs, 3, "showTitle").Text);
                 Assert.Equal("Version 1.0.0.0", Find<Label>(tabs, "showVersion").Text);
+                Assert.StartsWith("Copyright © 2026", Find<Label>(tabs, "showCopyright").Text);
+                Assert.Equal(new Size(64, 64), Find<PictureBox>(tabs, "showIcon").Image.Size);
 
                 OnTab<CheckBox>(tabs, 0, "editWhite").Checked = true;
                 OnTab<CheckBox>(tabs, 2, "editRadarSweep").Checked = true;
