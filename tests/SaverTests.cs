@@ -1,8 +1,6 @@
-using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -63,8 +61,9 @@ namespace mandelbrot.Tests
             var seed = 0;
             foreach (var screen in Screen.AllScreens)
             {
-                var frames = SettingsRepository.Load<FrameSetBuilder>($"Display #{seed++}");
-                frames.FrameConfiguration = SettingsRepository.Load<FrameConfiguration>($"Display #{seed - 1}");
+                var suffix = $"Display #{seed++}";
+                var frames = SettingsRepository.Load<FrameSetBuilder>(suffix);
+                frames.FrameConfiguration = SettingsRepository.Load<FrameConfiguration>(suffix);
                 frames.OrderingConfiguration = SettingsRepository.Load<OrderingConfiguration>("ordering");
                 var saver = new SaverForm(screen) { Bounds = screen.Bounds };
                 saver.Configure(palette, frames);
