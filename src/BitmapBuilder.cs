@@ -108,10 +108,9 @@ namespace mandelbrot
 		void LockBits()
 		{
 			var bounds = new Rectangle( 0, 0, mWidth, mHeight );
-			// Relocking uses WriteOnly, unlike the ReadWrite lock in the width/height constructor,
-			// so reading pixels after WithImage or through the Bitmap constructor is not
-			// guaranteed to see the image.
-			mPixelData = mImage.LockBits( bounds, ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb );
+			// ReadWrite, as in the width/height constructor, so pixels read after WithImage or
+			// through the Bitmap constructor show the image.
+			mPixelData = mImage.LockBits( bounds, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb );
 			FindRowPointers();
 		}
 
@@ -137,10 +136,12 @@ namespace mandelbrot
 
 		void Dispose( bool includeManaged )
 		{
-			// Disposing before ReleaseImage throws; a finalizer call (false) skips the check.
+			// Disposing before ReleaseImage unlocks the bits, so the image can be used again and an
+			// error that ended a using block is not hidden; a finalizer call (false) skips this.
 			if ( includeManaged && mImage != null )
 				{
-					throw new InvalidOperationException( "Image was not extracted by calling ReleaseImage()" );
+					UnlockBits();
+					mImage = null;
 				}
 			GC.SuppressFinalize( this );
 		}

@@ -77,6 +77,9 @@ namespace mandelbrot
 
             // Initialise the framing configurations.
             int tabIndex = 0;
+            // Extra monitor tabs go in from index 2 onward, after Palette and the primary's
+            // Framing tab, in the order of the screens.
+            int paneIndex = 2;
             foreach (var screen in Screen.AllScreens)
             {
                 // The key is the screen's position in AllScreens, so "Display #0" is whichever
@@ -102,10 +105,6 @@ namespace mandelbrot
                     {
                         ResetDemo();
                     });
-                // Extra monitor tabs go in from index 2 onward, after Palette and the primary's
-                // Framing tab. Because this is reset on every pass, each secondary tab is inserted
-                // at 2.
-                int paneIndex = 2;
                 TabPage monitorPane;
                 if (screen.Primary)
                 {

@@ -38,7 +38,7 @@ namespace mandelbrot {
             // bitmap.
             lock (Bitmap) {
                 using (var g = Graphics.FromImage(Bitmap)) {
-                    g.DrawImage(image, Location);
+                    g.DrawImage(image, 0, 0, new Rectangle(Location, Size), GraphicsUnit.Pixel);
                 }
             }
 

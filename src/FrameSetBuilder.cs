@@ -79,7 +79,7 @@ namespace mandelbrot {
             set {
                 if (!Object.Equals(mOrderingConfiguration, value)) {
                     mOrderingConfiguration = value;
-                    OnPropertyChanged("Ordering");
+                    OnPropertyChanged("OrderingConfiguration");
                 }
             }
         }
@@ -94,10 +94,10 @@ namespace mandelbrot {
             if (MatrixWidth == 0 || MatrixHeight == 0) return;
 
             // Tiles are kept at least 16 pixels on each axis, e.g. 1024 wide allows at most 64
-            // columns and 200 wide at most 12. This lowers MatrixWidth and MatrixHeight
-            // permanently.
-            MatrixWidth = Math.Min(Size.Width / 16, MatrixWidth);
-            MatrixHeight = Math.Min(Size.Height / 16, MatrixHeight);
+            // columns and 200 wide at most 12, but one tile is always left. This lowers
+            // MatrixWidth and MatrixHeight permanently.
+            MatrixWidth = Math.Max(1, Math.Min(Size.Width / 16, MatrixWidth));
+            MatrixHeight = Math.Max(1, Math.Min(Size.Height / 16, MatrixHeight));
             mVerticalSnaplines = new Int32[MatrixWidth + 1];
             for (var col = 0; col <= MatrixWidth; ++col) {
                 // Multiplying before dividing spreads the remainder over the tiles, and the last
@@ -202,8 +202,8 @@ namespace mandelbrot {
             var maxLayers = Math.Min((MatrixWidth + 1) / 2, (MatrixHeight + 1) / 2);
             var layer = 0;
 
-            // The bound is inclusive. The extra layer finds only duplicates and emits nothing new.
-            while (layer <= maxLayers) {
+            // The layers below maxLayers already sweep every row or every column.
+            while (layer < maxLayers) {
                 // top row
                 for (var col = 0; col < MatrixWidth; ++col) {
                     var f = CreateFrame(layer, col);

@@ -35,7 +35,7 @@ namespace mandelbrot
         Random mRandomNumber = new Random(); 
         Action mAction;
         IAsyncResult mActivity;
-        bool mRunning;
+        volatile bool mRunning;
 
         double mFractalCentreReal;
         double mFractalCentreImag;
@@ -84,10 +84,11 @@ namespace mandelbrot
             }
 
             // Create a new image and clear it.
+            mImage?.Dispose();
             mImage = new Bitmap(Width, Height, PixelFormat.Format32bppArgb);
             using(var g = Graphics.FromImage(mImage))
             {
-                Brush background = new SolidBrush(Color.Black);
+                Brush background = Brushes.Black;
                 g.FillRectangle(background, 0, 0, Width, Height);
             }
         }
@@ -97,6 +98,11 @@ namespace mandelbrot
             if(!mRunning)
             {
                 mRunning = true;
+                foreach(var frame in mFrames)
+                {
+                    // Frames flagged by an earlier Stop are drawn again.
+                    frame.Stopped = false;
+                }
                 mAction = new Action(this.DrawFractals);
                 // DrawFractals runs on a thread-pool thread through the delegate's BeginInvoke.
                 mActivity = mAction.BeginInvoke(null, null);

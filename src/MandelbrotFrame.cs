@@ -132,11 +132,12 @@ namespace mandelbrot
 			// the points still to be calculated
 			List<MandelbrotPoint> points = new List<MandelbrotPoint>();
 			// Points are batched. A batch is calculated and drawn once it exceeds 10000 points,
-			// and the remainder is flushed after enumeration ends.
+			// and the remainder is flushed after enumeration ends. A stopped frame collects and
+			// draws no more.
 			points.Capacity = 100000;
 	
 			//  calculate the pixel values
-			foreach (var p in pointSource)
+			foreach (var p in pointSource.TakeWhile(q => !mFrame.Stopped))
 			{
 				points.Add(p);
 				if (!mFrame.Stopped && points.Count > 10000)
@@ -149,7 +150,7 @@ namespace mandelbrot
 
 			// This repeats until every point in the remainder has finished, since MarkPoints
 			// removes only the completed ones.
-			while (points.Count > 0)
+			while (points.Count > 0 && !mFrame.Stopped)
 			{
 				Calculate(image, points);
 				MarkPoints(image, points, CalculationHighlight);

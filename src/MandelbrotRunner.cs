@@ -54,7 +54,7 @@ namespace mandelbrot
         private List<MandelbrotControl> mControls = new List<MandelbrotControl>();
         private Action mAction;
         private IAsyncResult mActivity;
-        private bool mRunning;
+        private volatile bool mRunning;
         
 
         private void RunControls()

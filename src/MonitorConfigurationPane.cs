@@ -99,7 +99,7 @@ namespace mandelbrot {
             Graphics graphics;
 
             using ( graphics = Graphics.FromImage( result ) ) {
-                graphics.FillRectangle(new SolidBrush(Color.White), new Rectangle(0, 0, result.Width, result.Height));
+                graphics.FillRectangle(Brushes.White, new Rectangle(0, 0, result.Width, result.Height));
 
                 int i = 0;
                 foreach ( Frame frame in scans ) {
@@ -110,7 +110,7 @@ namespace mandelbrot {
                     var color = Color.FromArgb(l,l,l);
                     // One pixel is cut off the width and height so that neighbouring frames leave
                     // a white line between them and the grid cells show apart.
-                    graphics.FillRectangle(new SolidBrush(color), new Rectangle(frame.Location.X, frame.Location.Y, frame.Size.Width - 1, frame.Size.Height - 1));
+                    using ( var brush = new SolidBrush( color ) ) graphics.FillRectangle(brush, new Rectangle(frame.Location.X, frame.Location.Y, frame.Size.Width - 1, frame.Size.Height - 1));
                     i++;
                 }
             }
@@ -121,7 +121,9 @@ namespace mandelbrot {
         private void UpdateMatrixPreview() {
             // The spinner values are read instead of FrameSet, so the preview also updates before
             // any FrameSet has been bound; the designer limits both values to 2..64.
+            var previous = showMatrix.Image;
             showMatrix.Image = GenerateMatrixPreview((int)editWidth.Value, (int)editHeight.Value);
+            previous?.Dispose();
         }
 
         /// <summary>

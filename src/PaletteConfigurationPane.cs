@@ -24,8 +24,8 @@ namespace mandelbrot
                 {
                     if (mPalette != null)
                     {
-                        // Detach from the outgoing palette so its later changes no longer raise
-                        // PaletteRebuilt on this pane.
+                        // Detach from the outgoing palette so its later changes no longer redraw
+                        // the preview or raise PaletteRebuilt on this pane.
                         mPalette.PaletteChanged -= PaletteChanged;
                     }
                     mPalette = value;
@@ -97,7 +97,6 @@ namespace mandelbrot
             deltaBinding.Format += (s, a) => a.Value = (int)a.Value / 5;
             editDelta.DataBindings.Add(deltaBinding);
             showDelta.DataBindings.Add("Text", mPalette, "ColorSpanDelta", false, DataSourceUpdateMode.OnPropertyChanged);
-            mPalette.PaletteChanged += (s, a) => UpdatePalettePreview();
             UpdatePalettePreview();
         }
 
@@ -119,7 +118,7 @@ namespace mandelbrot
             int l = 0;
             using (Graphics g = Graphics.FromImage(b))
             {
-                g.FillRectangle(new SolidBrush(SystemColors.Window), 0, 0, w, 16);
+                g.FillRectangle(SystemBrushes.Window, 0, 0, w, 16);
                 for (int i = 0; i < c; ++i)
                 {
                     // Each entry's right edge is proportional, and the last entry ends exactly at
@@ -128,22 +127,25 @@ namespace mandelbrot
                     // A black tick marks every 25th entry.
                     if (i % 25 == 0)
                     {
-                        g.DrawLine(new Pen(Color.Black), l, 0, l, 16);
+                        g.DrawLine(Pens.Black, l, 0, l, 16);
                     }
                     Pixel p = mPalette.FromIndex(i);
                     Color color = Color.FromArgb(p.Red, p.Green, p.Blue);
                     // One extra pixel of width overlaps the next entry, so rounding leaves no
                     // gaps.
                     Rectangle r2 = new Rectangle(l, 3, r - l + 1, 10);
-                    g.FillRectangle(new SolidBrush(color), r2);
+                    using (var brush = new SolidBrush(color)) g.FillRectangle(brush, r2);
                     l = r;
                 }
             }
+            var previous = showPalette.Image;
             showPalette.Image = b;
+            previous?.Dispose();
         }
 
         private void PaletteChanged(object sender, EventArgs args)
         {
+            UpdatePalettePreview();
             OnPaletteRebuilt();
         }
 

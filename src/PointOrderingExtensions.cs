@@ -80,13 +80,13 @@ namespace mandelbrot
         private static Func<Point, int> HorizontalDoors(int width, int height)
         {
             // Rows the same distance from the top and bottom share a band, ordered by X within it.
-            // With height 480, Y=10 and Y=468 both give band 10.
-            return p => Math.Min(p.Y, height - p.Y - 2) * width + p.X;
+            // With height 480, Y=10 and Y=469 both give band 10.
+            return p => Math.Min(p.Y, height - p.Y - 1) * width + p.X;
         }
 
         private static Func<Point, int> VerticalDoors(int width, int height)
         {
-            return p => Math.Min(p.X, width - p.X - 2) * height + p.Y;
+            return p => Math.Min(p.X, width - p.X - 1) * height + p.Y;
         }
     }
 }

@@ -26,7 +26,7 @@ namespace mandelbrot
         {
             var subject = new T();
 
-            RegistryKey settingsKey = SettingsKey(name);
+            using RegistryKey settingsKey = SettingsKey(name);
             string[] valueNames = settingsKey.GetValueNames();
 
             foreach (PropertyInfo info in SupportedProperties<T>())
@@ -55,7 +55,7 @@ namespace mandelbrot
         /// </summary>
         public static void Save<T>(T subject, String name)
         {
-            RegistryKey settingsKey = SettingsKey(name);
+            using RegistryKey settingsKey = SettingsKey(name);
 
             foreach (PropertyInfo info in SupportedProperties<T>())
             {

@@ -75,6 +75,10 @@ namespace mandelbrot.Tests
             Assert.Equal((6, 2), (builder.MatrixWidth, builder.MatrixHeight));
             Assert.Equal(12, frames.Length);
             Assert.All(frames, r => Assert.True(r.Width >= 16 && r.Height >= 16));
+            // Under 16 pixels one tile is left across; the spiral then runs down a single column.
+            Assert.Equal(new[] { new Rectangle(0, 0, 10, 20), new Rectangle(0, 20, 10, 20) },
+                Rectangles(Builder(4, 3, c => c.Spiral = true), new Size(10, 40)));
+            Assert.Equal(4, Rectangles(Builder(4, 3, c => c.Spiral = true), new Size(64, 10)).Length);
         }
 
         [Fact]

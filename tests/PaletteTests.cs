@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace mandelbrot.Tests
@@ -74,6 +75,25 @@ namespace mandelbrot.Tests
             });
             // Index 0 alone is black; no other index reaches entry 0.
             Assert.DoesNotContain(Enumerable.Range(1, 2 * span), i => palette.FromIndex(i).Equals(palette.FromIndex(0)));
+        }
+
+        [Fact]
+        public void ThePanesPreviewFollowsOnlyTheBoundPalette()
+        {
+            var first = new Palette();
+            var second = new Palette();
+            var pane = new PaletteConfigurationPane { Palette = first };
+            pane.Palette = second;
+            var preview = pane.Controls.Find("showPalette", true).OfType<PictureBox>().Single();
+            var shown = preview.Image;
+
+            first.White = true;
+            Assert.Same(shown, preview.Image);
+            second.White = true;
+            Assert.NotSame(shown, preview.Image);
+
+            pane.Palette = null;
+            second.Lime = true;
         }
     }
 }

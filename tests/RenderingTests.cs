@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using Xunit;
 
@@ -56,6 +57,48 @@ namespace mandelbrot.Tests
             flat.ZoomPoint(out _, out _);
 
             Assert.True(flat.ZoomLimitReached);
+        }
+
+        [Fact]
+        public void AFrameKeepsItsOwnTileOfTheImage()
+        {
+            var image = new Bitmap(100, 80);
+            image.SetPixel(16, 8, Color.Red);
+            var frame = new Frame(new Point(16, 8), new Size(64, 48), new OrderingConfiguration());
+
+            frame.Draw(image);
+
+            Assert.Equal(Color.Red.ToArgb(), frame.Bitmap.GetPixel(0, 0).ToArgb());
+        }
+
+        [Fact]
+        public void StoppingAFrameMidPassLeavesTheRestUndrawn()
+        {
+            // At step 8 a 1024 pixel square has 16384 points, so the first batch is drawn before
+            // the pass ends.
+            var image = new Bitmap(1024, 1024);
+            var frame = new Frame(Point.Empty, image.Size, new OrderingConfiguration());
+            frame.Drawn += (s, a) => frame.Stopped = true;
+            var palette = new Palette();
+
+            new MandelbrotFrame(-0.5, 0, 4, frame, palette, palette.Count(), 1000).Draw(image);
+
+            Assert.Equal(0, image.GetPixel(0, 0).ToArgb());
+        }
+
+        [Fact]
+        public void ABuilderDisposedEarlyUnlocksTheImageAndKeepsTheError()
+        {
+            var image = new Bitmap(4, 4);
+
+            Assert.Throws<ApplicationException>(new Action(() =>
+            {
+                using (new BitmapBuilder(image))
+                {
+                    throw new ApplicationException();
+                }
+            }));
+            image.SetPixel(0, 0, Color.Red);
         }
     }
 }
