@@ -2,7 +2,6 @@ namespace mandelbrot
 {
     using System;
     using System.Windows.Forms;
-    using System.Collections.Generic;
     using System.Threading;
 
     internal static class Program
@@ -33,30 +32,23 @@ namespace mandelbrot
                 else if (args[0].StartsWith("/s", StringComparison.InvariantCultureIgnoreCase))
                 {
                     // Saver mode.
-                    Application.EnableVisualStyles();
-                    Application.SetCompatibleTextRenderingDefault(false);
-
-                    var settings = new Properties.Settings();
-
                     var palette = SettingsRepository.Load<Palette>("palette");
                     // Overrides whatever repetition count was saved, for saver mode only.
                     palette.Repetitions = 10;
-                    var ordering = SettingsRepository.Load<OrderingConfiguration>("ordering");
 
-                    var savers = new List<SaverForm>();
                     Form primaryForm = null;
                     var runner = new MandelbrotRunner();
                     // Counts the screens in the order Screen.AllScreens lists them. The count
                     // gives each display its registry key, "Display #0", "Display #1" and so on,
                     // which the dialog must use too.
-                    var seed = 0;
+                    var displayNumber = 0;
                     foreach (var screen in Screen.AllScreens)
                     {
-                        var suffix = $"Display #{seed}";
-                        var frames = SettingsRepository.Load<FrameSetBuilder>(suffix);
-                        frames.FrameConfiguration = SettingsRepository.Load<FrameConfiguration>(suffix);
+                        var key = $"Display #{displayNumber}";
+                        var frames = SettingsRepository.Load<FrameSetBuilder>(key);
+                        frames.FrameConfiguration = SettingsRepository.Load<FrameConfiguration>(key);
                         // Each display loads its own ordering object from the shared "ordering"
-                        // key, rather than using the instance loaded above.
+                        // key.
                         frames.OrderingConfiguration = SettingsRepository.Load<OrderingConfiguration>("ordering");
                         var saver = RunScreen(screen, palette, frames);
                         runner.Add(saver.FractalControl);
@@ -65,7 +57,7 @@ namespace mandelbrot
                             primaryForm = saver;
                         }
 
-                        ++seed;
+                        ++displayNumber;
                     }
                     runner.Start();
 

@@ -58,12 +58,12 @@ namespace mandelbrot.Tests
             palette.Repetitions = 10;
             var runner = new MandelbrotRunner();
             var savers = new List<SaverForm>();
-            var seed = 0;
+            var displayNumber = 0;
             foreach (var screen in Screen.AllScreens)
             {
-                var suffix = $"Display #{seed++}";
-                var frames = SettingsRepository.Load<FrameSetBuilder>(suffix);
-                frames.FrameConfiguration = SettingsRepository.Load<FrameConfiguration>(suffix);
+                var key = $"Display #{displayNumber++}";
+                var frames = SettingsRepository.Load<FrameSetBuilder>(key);
+                frames.FrameConfiguration = SettingsRepository.Load<FrameConfiguration>(key);
                 frames.OrderingConfiguration = SettingsRepository.Load<OrderingConfiguration>("ordering");
                 var saver = new SaverForm(screen) { Bounds = screen.Bounds };
                 saver.Configure(palette, frames);
