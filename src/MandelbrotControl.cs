@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace mandelbrot
@@ -199,13 +198,10 @@ namespace mandelbrot
             // Refresh the display.
             if (!frame.Stopped)
             {
-                bool lockTaken = false;
-                Bitmap lockedImage = null;
-                try
+                // Locks the bitmap itself, and the lock is released on the same object even if
+                // mImage is replaced meanwhile.
+                lock (mImage)
                 {
-                    // Locks the bitmap itself, and Monitor.Exit gets the same object even if
-                    // mImage is replaced meanwhile.
-                    Monitor.Enter(lockedImage = mImage, ref lockTaken);
                     using (Graphics g = this.CreateGraphics())
                     {
                         try
@@ -223,13 +219,6 @@ namespace mandelbrot
                         {
                             Debug.WriteLine("Failed to draw [{0}]", e);
                         }
-                    }
-                }
-                finally
-                {
-                    if(lockTaken)
-                    {
-                        Monitor.Exit(lockedImage);
                     }
                 }
             }
