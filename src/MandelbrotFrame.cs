@@ -62,7 +62,7 @@ namespace mandelbrot
 		//--------------------------------------------------------------------------
 		#region Constructor
 
-		//  Contruct a frame
+		//  Construct a frame
 		public MandelbrotFrame(double centreReal, double centreImag, double size,
 			Frame frame, Palette palette, int maxIterations, double maxDistance)
 		{
@@ -80,10 +80,8 @@ namespace mandelbrot
 			ZoomLimitReached = false;
 
 			// get the frame dimensions
-			int height, width;
-			Size s = frame.Size;
-			width = s.Width;
-			height = frame.Size.Height;
+			int width = frame.Size.Width;
+			int height = frame.Size.Height;
 
 			//  then the columns - the real parts
 			CalculateColumnOrdinates();
@@ -224,7 +222,7 @@ namespace mandelbrot
 						new MandelbrotPoint(mColumns[col], mRows[row], 
 							new Point(col, row), this);
 
-					//  if allowed, calculate the value of cetirain pixels from their neighbours
+					//  if allowed, calculate the value of certain pixels from their neighbours
 					if (allowGuessing && bounds.Contains(col, row))
 					{
 						// If the four pixels one step away share a value, this pixel is given that
@@ -276,7 +274,7 @@ namespace mandelbrot
 			}
 		}
 
-		IEnumerable<MandelbrotPoint> SelectUsingSquareGridVenetion(int step, 
+		IEnumerable<MandelbrotPoint> SelectUsingSquareGridVenetian(int step, 
 			bool allowGuessing)
 		{
 			Size s = mFrame.Size;
@@ -298,7 +296,7 @@ namespace mandelbrot
 							new MandelbrotPoint(mColumns[col], mRows[row], 
 								new Point(col, row), this);
 
-							//  if allowed, calculate the value of cetirain pixels from their neighbours
+							//  if allowed, calculate the value of certain pixels from their neighbours
 							if (allowGuessing && bounds.Contains(col, row))
 							{
 								int colour = mPixels[row - step, col];
@@ -365,7 +363,7 @@ namespace mandelbrot
 						new MandelbrotPoint(mColumns[col], mRows[row], 
 							new Point(col, row), this);
 
-					//  if allowed, calculate the value of cetirain pixels from their neighbours
+					//  if allowed, calculate the value of certain pixels from their neighbours
 					if (allowGuessing && bounds.Contains(col, row))
 					{
 						int colour = mPixels[row - step, col];
@@ -479,7 +477,7 @@ namespace mandelbrot
 						new MandelbrotPoint(mColumns[col], mRows[row], 
 						new Point(col, row), this);
 
-				//  calculate the value of cetirain pixels from their neighbours
+				//  calculate the value of certain pixels from their neighbours
 				if (bounds.Contains(col, row))
 				{
 					int colour = mPixels[row - halfStep, col - halfStep];
@@ -536,8 +534,7 @@ namespace mandelbrot
 			using (Timer timer = new Timer((o) => { expired = true; }, null, 100, 100))
 				do
 				{
-					var ps = points;
-					Parallel.ForEach(ps, (p) =>
+					Parallel.ForEach(points, (p) =>
 					{
 						// This runs on pool threads and reads the flag that the timer thread sets.
 						// Points already completed are skipped, so repeated loops only advance
@@ -586,7 +583,7 @@ namespace mandelbrot
 			}
 		}
 
-		//  Count the number of non-contqct in a 11x11 pixel neighbourhood
+		//  Count the pixels that differ from the centre in an 11x11 pixel neighbourhood
 		int PixelInterest(int col, int row)
 		{
 			// The count starts at 121 and drops once for each pixel equal to the centre, including
@@ -605,15 +602,13 @@ namespace mandelbrot
 		void CalculateColumnOrdinates()
 		{
 			// create the x axis values
-			int height, width;
-			Size s = mFrame.Size;
-			width = s.Width;
-			height = mFrame.Size.Height;
+			int width = mFrame.Size.Width;
+			int height = mFrame.Size.Height;
 			// mSize spans the frame diagonal. For example, an 800x600 frame has a 1000-pixel
 			// diagonal, so with a size of 3 each pixel is 0.003 wide and the frame is 2.4 wide in
 			// the complex plane.
-			double lengthOfFrameDiagonal = mSize / System.Math.Sqrt(width * width + height * height);
-			double frameWidth = lengthOfFrameDiagonal * width;
+			double unitsPerPixel = mSize / Math.Sqrt(width * width + height * height);
+			double frameWidth = unitsPerPixel * width;
 
 			// create the columns array
 			mColumns = new double[width];
@@ -621,7 +616,7 @@ namespace mandelbrot
 			{
 				// calculate the value by distributing the column by index between the centre real
 				// value +/- half of the size
-				mColumns[col] = mCentreReal + frameWidth * (col - width / 2) / (double)width;
+				mColumns[col] = mCentreReal + frameWidth * (col - width / 2) / width;
 
 				// if the resulting value is the same as the value that came before it, then we
 				// are unable to get to this resolution using the required precision
@@ -633,12 +628,10 @@ namespace mandelbrot
 		void CalculateRowOrdinates()
 		{
 			// create the y axis values
-			int height, width;
-			Size s = mFrame.Size;
-			width = s.Width;
-			height = mFrame.Size.Height;
-			double lengthOfFrameDiagonal = mSize / Math.Sqrt(width * width + height * height);
-			double frameHeight = lengthOfFrameDiagonal * height;
+			int width = mFrame.Size.Width;
+			int height = mFrame.Size.Height;
+			double unitsPerPixel = mSize / Math.Sqrt(width * width + height * height);
+			double frameHeight = unitsPerPixel * height;
 
 			// create the rows array
 			mRows = new double[height];
@@ -646,7 +639,7 @@ namespace mandelbrot
 			{
 				// calculate the value by distributing the row by index between the centre imaginary
 				// value +/- half of the size
-				mRows[row] = mCentreImag + frameHeight * (row - height / 2) / (double)height;
+				mRows[row] = mCentreImag + frameHeight * (row - height / 2) / height;
 			 
 				// if the resulting value is the same as the value that came before it, then we
 				// are unable to get to this resolution using the required precision
