@@ -68,14 +68,14 @@ namespace mandelbrot
 
             while (true)
             {
-                var realDoubled = mCurrentReal * mCurrentReal;
-                var imagDoubled = mCurrentImag * mCurrentImag;
+                var realSquared = mCurrentReal * mCurrentReal;
+                var imagSquared = mCurrentImag * mCurrentImag;
                 mCurrentImag = 2 * mCurrentReal * mCurrentImag + mOriginalImag;
-                mCurrentReal = realDoubled - imagDoubled + mOriginalReal;
+                mCurrentReal = realSquared - imagSquared + mOriginalReal;
 
                 // The escape test uses the squares of z from before this step, so it checks the
                 // previous value's magnitude squared against mMaxDistance.
-                hyp = realDoubled + imagDoubled;
+                hyp = realSquared + imagSquared;
                 ++mIterations;
 
                 if (mIterations >= limit || hyp > distance)

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Dynamic;
-using System.Runtime.Remoting.Channels;
 
 namespace mandelbrot
 {

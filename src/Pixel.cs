@@ -58,9 +58,9 @@ namespace mandelbrot
             // spread, -100 flattens everything to mid, and a brightness of 100 sets mid to 383
             // before clamping.
             int contrastMax = contrast + 100;
-            red = mid + (red - 128) * contrastMax / 100; ;
-            green = mid + (green - 128) * contrastMax / 100; ;
-            blue = mid + (blue - 128) * contrastMax / 100; ;
+            red = mid + (red - 128) * contrastMax / 100;
+            green = mid + (green - 128) * contrastMax / 100;
+            blue = mid + (blue - 128) * contrastMax / 100;
 
             // Bound red, green, and blue between 0 and 255 and return the new color
             return new Pixel(red, green, blue, Alpha);
