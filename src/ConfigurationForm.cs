@@ -117,7 +117,6 @@ namespace mandelbrot
                 else
                 {
                     monitorPane = new TabPage();
-                    monitorPane.Text = key;
                     monitorPane.Text = builder.Name;
                     paneTabs.Controls.Add(monitorPane);
                     paneTabs.Controls.SetChildIndex(monitorPane, paneIndex++);
@@ -185,7 +184,7 @@ namespace mandelbrot
             var r = Screen.PrimaryScreen.Bounds;
             // Example: a 1920x1080 screen gives 1.777…; with a 135 px high preview that is
             // round(240) + 8 + 8 = 256 px wide.
-            var aspectRatio = (double)r.Width / (double)r.Height;
+            var aspectRatio = (double)r.Width / r.Height;
             paneDemoFrame.Width = (int)Math.Round(paneDemo.Height * aspectRatio)
                 + paneDemoFrame.Padding.Left + paneDemoFrame.Padding.Right;
         }
@@ -203,13 +202,13 @@ namespace mandelbrot
 
         #endregion
 
-        private void buttonSave_Click(object sender, EventArgs e)
+        private void buttonOk_Click(object sender, EventArgs e)
         {
             Save();
             Close();
         }
 
-        private void buttonClose_Click(object sender, EventArgs e)
+        private void buttonCancel_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -224,11 +223,6 @@ namespace mandelbrot
         private void labelHome_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start("http://www.fractalsaver.example/mandelbrot");
-        }
-
-        private void editFraming_Load(object sender, EventArgs e)
-        {
-
         }
 
         /// <summary>
