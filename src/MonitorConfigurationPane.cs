@@ -96,9 +96,8 @@ namespace mandelbrot {
             // The scan set is copied into a list because its Count is needed for the shading
             // before the frames are drawn.
             List<Frame> scans = new List<Frame>( builder.ScanSet() );
-            Graphics graphics;
 
-            using ( graphics = Graphics.FromImage( result ) ) {
+            using ( var graphics = Graphics.FromImage( result ) ) {
                 graphics.FillRectangle(Brushes.White, new Rectangle(0, 0, result.Width, result.Height));
 
                 int i = 0;

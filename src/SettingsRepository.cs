@@ -9,8 +9,6 @@ namespace mandelbrot
 
     using Microsoft.Win32;
 
-    using String = System.String;
-
     /// <summary>
     /// Stores an object's public properties as strings under
     /// HKEY_CURRENT_USER\Software\&lt;company&gt;\&lt;product&gt;\&lt;name&gt;. Only primitive,
