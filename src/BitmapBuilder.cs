@@ -128,7 +128,7 @@ namespace mandelbrot
 			{
 				// Rows are Stride bytes apart, which can differ from Width times the pixel size;
 				// e.g. row 3 starts at Scan0 + 3 * Stride.
-				byte* src = ( byte* )( void* )mPixelData.Scan0;
+				byte* src = ( byte* )mPixelData.Scan0;
 				src += mPixelData.Stride * i;
 				mRows[ i ] = ( Pixel* )src;
 			}

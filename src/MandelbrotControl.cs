@@ -87,8 +87,7 @@ namespace mandelbrot
             mImage = new Bitmap(Width, Height, PixelFormat.Format32bppArgb);
             using(var g = Graphics.FromImage(mImage))
             {
-                Brush background = Brushes.Black;
-                g.FillRectangle(background, 0, 0, Width, Height);
+                g.FillRectangle(Brushes.Black, 0, 0, Width, Height);
             }
         }
 
